@@ -11,7 +11,7 @@ namespace Dexter.Search.Lucene.Configuration.OnPremise {
         #region Instance Constructor(s)
 
         public LuceneStorageService() {
-            this.baseLuceneFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"App_Data\Lucene\{0}\");
+            this.baseLuceneFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "Lucene", "{0}");
         }
 
         #endregion
@@ -23,7 +23,7 @@ namespace Dexter.Search.Lucene.Configuration.OnPremise {
         }
 
         public global::Lucene.Net.Store.Directory GetIndexDirectory(string catalog) {
-            string luceneFolderPath = String.Format(this.baseLuceneFolder, catalog);
+            string luceneFolderPath = this.GetLuceneDirectoryPath(catalog);
 
             if (!System.IO.Directory.Exists(luceneFolderPath))
                 System.IO.Directory.CreateDirectory(luceneFolderPath);
