@@ -40,7 +40,7 @@ namespace Dexter.Search.Lucene.Configuration.OnPremise {
             if (String.IsNullOrEmpty(catalog))
                 catalog = "default.catalog";
 
-            return String.Format(this.baseLuceneFolder, catalog, Thread.CurrentThread.CurrentCulture);
+            return String.Format(Thread.CurrentThread.CurrentCulture, this.baseLuceneFolder, catalog);
         }
 
         #endregion
