@@ -1,12 +1,14 @@
 using Dexter.Dependency;
+using Dexter.Dependency.Installation;
+using Dexter.Search.Lucene.Storage;
 
 namespace Dexter.Search.Lucene.Configuration.OnPremise.Installer {
 
-    public class LayerInstaller : Dexter.Dependency.Installation.ILayerInstaller {
+    public class LayerInstaller : ILayerInstaller {
 
         public void ServiceRegistration(IDexterContainerRegister container) {
-            container.Register<ILuceneConfiguration, Configuration.OnPremise.LuceneConfiguration>("LuceneConfiguration", LifeCycle.Singleton);
-            container.Register<Dexter.Search.Lucene.Storage.ILuceneStorageService, LuceneStorageService>("LuceneStorageService", LifeCycle.Singleton);
+            container.Register<ILuceneConfiguration, LuceneConfiguration>("LuceneConfiguration", LifeCycle.Singleton);
+            container.Register<ILuceneStorageService, LuceneStorageService>("LuceneStorageService", LifeCycle.Singleton);
         }
 
         public void ServiceRegistrationComplete(IDexterContainerResolver container) { }
